@@ -1,0 +1,7 @@
+public static class Functions
+{
+    /// <summary>
+    /// main takes no arguments and does nothing; calling it has no effect.
+    /// </summary>
+    public static void main() { }
+}
