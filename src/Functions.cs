@@ -1,7 +1,17 @@
+using System;
+using AniPlayer_X.Classes;
+
 public static class Functions
 {
     /// <summary>
-    /// main takes no arguments and does nothing; calling it has no effect.
+    /// Main is the program's start: it loads Settings.ini, says the media that its Media setting names, then saves it.
     /// </summary>
-    public static void main() { }
+    [STAThread]
+    public static void Main()
+    {
+        Settings settings = new Settings();
+        settings.Load();
+        Gears.SayMedia(Settings.GetSetting("Media"));
+        settings.Save();
+    }
 }

@@ -3,9 +3,10 @@ using System.Windows.Forms;
 public static class Gears
 {
     /// <summary>
-    /// SayMedia has an empty body, so the url argument is never read and calling it has no effect.
+    /// SayMedia shows url in a message box and returns when the user closes it.
     /// </summary>
     public static void SayMedia(string url)
     {
+        MessageBox.Show(url);
     }
 }
