@@ -22,8 +22,7 @@ namespace AniPlayer_X.Properties
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager manager = new ResourceManager("AniPlayer_X.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = manager;
+                    resourceMan = new ResourceManager("AniPlayer_X.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
